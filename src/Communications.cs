@@ -8,8 +8,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Resources;
 using System.Reflection;
-using PowerSupply;
-using ProtocolType = PowerSupply.ProtocolType;
+using ProtocolType = XRV.PowerSupply.ProtocolType;
 
 namespace XRV
 {

@@ -99,9 +99,7 @@ namespace XRV
                             parse[1] = parse[1].TrimEnd("\t ".ToCharArray());
                         }
                         
-                        // The key is not trimmed, so "maxKV = 50" has key "maxkv " and matches no
-                        // case; only the value side is trimmed.
-                        switch (parse[0].ToLower())
+                        switch (parse[0].Trim("\t ".ToCharArray()).ToLower())
                         {
                             case "bipolar":
                                 if ((parse[1].ToLower() == "yes") || (parse[1].ToLower() == "true"))

@@ -259,6 +259,8 @@ namespace XRV
         #region Loops
         private void Form1_Load(object sender, EventArgs e)
         {
+            list_Rs232.Items.AddRange(SerialPort.GetPortNames());
+
             // The EULA check runs first because it also offers the auto-connect that enables
             // CommandPoller.
             GetEULAStatus();
@@ -517,6 +519,26 @@ namespace XRV
                 CommandPoller.Stop();
             }
 
+        }
+
+        /// <summary>
+        /// Counts the exposure down once a second on the exposure displays. At zero the timer
+        /// stops, and a seasoning run loads its next step or ends.
+        /// </summary>
+        private void tmr_ExposureTime_Tick(object sender, EventArgs e)
+        {
+            if (gExposureTime > 0)
+                gExposureTime--;
+            MSSD_ExpoTimeSec.DisplayText = Math.Floor(gExposureTime % 60) + " S";
+            MSSD_ExpoTimeMin.DisplayText = Math.Floor(gExposureTime / 60) + " M";
+
+            if (gExposureTime <= 0)
+            {
+                tmr_ExposureTime.Enabled = false;
+                gExpoTimerUsed = false;
+                if (gSeasoningActive)
+                    LoadSeasoningProfile(SeasoningGrid.Rows.Count, gCurrentRow);
+            }
         }
 
         #endregion Events-Really Important Ones(timer events)
@@ -862,6 +884,30 @@ namespace XRV
         public void fn_TellUser(string message)
         {
             errorlogger.WriteInfoToFile(message);
+        }
+
+        /// <summary>
+        /// Asks with the form's input box; returns the text entered, or "" on Cancel.
+        /// </summary>
+        public string InputBox(string prompt, string title, string defaultValue)
+        {
+            inputBox.Text = title;
+            inputBox.FormPrompt = prompt;
+            inputBox.InputResponse = defaultValue;
+            if (inputBox.ShowDialog(this) == DialogResult.OK)
+                return inputBox.InputResponse;
+            return "";
+        }
+
+        /// <summary>
+        /// Shows a sent frame's command text in the status strip, as ParseCommand shows a reply.
+        /// </summary>
+        public void DisplayCommand(byte[] cmd, string dir)
+        {
+            int end = Coms.LocateEndOfCommand(cmd);
+            // The text lies between STX and the checksum that comes before ETX.
+            if (end > 3)
+                toolStripStatusLabel2.Text = resource.GetString(dir) + MainEncoder.GetString(cmd, 1, end - 3);
         }
         #endregion Not_Events
     }

@@ -188,6 +188,163 @@ namespace XRV
         {
         }
 
+        /// <summary>
+        /// kV set point, as the DAC count of the kV dial
+        /// </summary>
+        private void fnKVSet()
+        {
+            UserInteruptCmd = "10,";
+            CmdArgs = (GetKv() / gDAC_KVScaleFactor).ToString("0") + ",";
+        }
+
+        /// <summary>
+        /// mA set point, as the DAC count of the mA dial
+        /// </summary>
+        private void fnmASet()
+        {
+            UserInteruptCmd = "11,";
+            CmdArgs = (GetmA() / gDAC_mAScaleFactor).ToString("0") + ",";
+        }
+
+        /// <summary>
+        /// Exposure time in seconds from the minutes and seconds dials; the same time is kept for
+        /// the local countdown.
+        /// </summary>
+        private void fnExposureTimeSet()
+        {
+            OrigExpoTime = GetTime() * 60 + GetTimeSec();
+            gExposureTime = OrigExpoTime;
+            if (btn_ExpoEnable.Value && OrigExpoTime > 0)
+                gExpoTimerUsed = true;
+            UserInteruptCmd = "75,";
+            CmdArgs = OrigExpoTime.ToString("0") + ",";
+        }
+
+        /// <summary>
+        /// In max mA mode the mA dial is set to the most the power limit allows at the dial's kV,
+        /// no more than the configured maximum mA. Nothing is to be sent when kV is 0.
+        /// </summary>
+        private bool fnMaxmA()
+        {
+            if (GetKv() == 0)
+                return false;
+            Dial_SetmA.Value = Math.Min(Input_PowerLimit.Value / GetKv(), Input_maxmA.Value);
+            return true;
+        }
+
+        private void fnHVControl()
+        {
+            UserInteruptCmd = "98,";
+            CmdArgs = btn_HVControl.Value ? "1," : "0,";
+        }
+
+        private void fnFilOnOffControl_Click()
+        {
+            UserInteruptCmd = "70,";
+            CmdArgs = btn_FilOnOffControl.Value ? "1," : "0,";
+        }
+
+        private void fnResetFaults_Click()
+        {
+            UserInteruptCmd = "31";
+        }
+
+        private void fnKVSetPoint_Click()
+        {
+            UserInteruptCmd = "14";
+        }
+
+        private void fnPowerLimit_Click()
+        {
+            UserInteruptCmd = "97,";
+            CmdArgs = Input_PowerLimit.Value.ToString("0") + ",";
+        }
+
+        private void fnPreheatLimit_Click()
+        {
+            UserInteruptCmd = "13,";
+            CmdArgs = (Input_PreheatLimit.Value / gDAC_PreheatScaleFactor).ToString("0") + ",";
+        }
+
+        private void fnFilLimit_Click()
+        {
+            UserInteruptCmd = "12,";
+            CmdArgs = (Input_FilLimit.Value / gDAC_FilScaleFactor).ToString("0") + ",";
+        }
+
+        private void fnFilParamters()
+        {
+            UserInteruptCmd = "38";
+        }
+
+        private void fnReqUserConfig()
+        {
+            UserInteruptCmd = "27";
+        }
+
+        private void fnDisableFaults()
+        {
+            UserInteruptCmd = "29,";
+            CmdArgs = btn_DisableFaults.Value ? "1," : "0,";
+        }
+
+        /// <summary>
+        /// User configurations, in the field order and scalings of the 27 reply; field 9 is 0.
+        /// </summary>
+        private void fnUserParamters_Click()
+        {
+            UserInteruptCmd = "09,";
+            CmdArgs = (chkbx_ArcQuenchScheme.Checked ? "1," : "0,")
+                    + (Input_KVOVPercent.Value * 100).ToString("0") + ","
+                    + (Input_KVRamp.Value * 10).ToString("0") + ","
+                    + (Input_mARamp.Value * 10).ToString("0") + ","
+                    + Input_Prewarn.Value.ToString("0") + ","
+                    + Input_ArcCount.Value.ToString("0") + ","
+                    + CB_PrewarningAudio.SelectedIndex + ","
+                    + Input_QuenchTime.Value.ToString("0") + ","
+                    + "0,"
+                    + (Input_maxKV.Value / gDAC_KVScaleFactor).ToString("0") + ","
+                    + (Input_maxmA.Value / gDAC_mAScaleFactor).ToString("0") + ","
+                    + Input_WDTVal.Value.ToString("0") + ","
+                    + CB_XrayOnWarning.SelectedIndex + ","
+                    + CB_ExpCountDir.SelectedIndex + ","
+                    + CB_TimerMode.SelectedIndex + ",";
+        }
+
+        /// <summary>
+        /// Asks for the factory password, which the supply checks (36). False when none is given.
+        /// </summary>
+        private bool fnFactoryConfigs(string Button)
+        {
+            string password = InputBox(resource.GetString("This is a password restricted area! Enter a Password to gain access:"), "Factory Password Requested", "");
+            if (password == "")
+                return false;
+            UserInteruptCmd = "36,";
+            CmdArgs = password + ",";
+            return true;
+        }
+
+        private void fn_ChangeFwBaudRate(string baudRate)
+        {
+            MessageQue.Enqueue(outputMessage.BuildCommand("07,", baudRate + ","));
+        }
+
+        /// <summary>
+        /// Gives the operator's set controls to the operator, or takes them away.
+        /// </summary>
+        private void fn_GiveUserControl(bool enable)
+        {
+            box_UserControls.Enabled = enable;
+        }
+
+        /// <summary>
+        /// The supported-firmware list is for future firmware; until it exists every revision is
+        /// accepted.
+        /// </summary>
+        private void FirmwareSoftwareCompatability(int revision)
+        {
+        }
+
         //update the IP address of the variable
         private void radiobtn_Ethernet_CheckedChanged(object sender, EventArgs e)
         {
@@ -205,6 +362,73 @@ namespace XRV
                 txt_PortNumber.Enabled = false;
                 btn_saveEthernet.Enabled = false;
             }
+        }
+
+        //RS-232 or USB chosen on the Communications tab
+        private void btn_SaveCom_Click(object sender, EventArgs e)
+        {
+            if (radiobtn_Rs232.Checked)
+            {
+                if (list_Rs232.SelectedItem == null || list_Baudrate.SelectedItem == null || list_DataBits.SelectedItem == null
+                    || list_Parity.SelectedItem == null || list_StopBits.SelectedItem == null)
+                {
+                    MessageBox.Show("Select a port, baud rate, data bits, parity and stop bits.", resource.GetString("SPX Communication Settings"));
+                    return;
+                }
+                UserSettings.ComType = "SERIAL";
+                UserSettings.Portname = list_Rs232.SelectedItem.ToString();
+                UserSettings.baud = list_Baudrate.SelectedItem.ToString();
+                UserSettings.dataBits = list_DataBits.SelectedItem.ToString();
+                UserSettings.parity = list_Parity.SelectedItem.ToString();
+                UserSettings.stopBits = list_StopBits.SelectedItem.ToString();
+                System.IO.File.WriteAllLines("ComType.dat", new string[] { UserSettings.ComType, UserSettings.Portname,
+                    UserSettings.baud, UserSettings.dataBits, UserSettings.parity, UserSettings.stopBits });
+            }
+            else if (radiobtn_USB.Checked)
+            {
+                UserSettings.ComType = "USB";
+                System.IO.File.WriteAllLines("ComType.dat", new string[] { UserSettings.ComType });
+            }
+            else
+            {
+                MessageBox.Show("Select RS-232 or USB.", resource.GetString("SPX Communication Settings"));
+                return;
+            }
+            fn_OpenComLink();
+        }
+
+        //Ethernet chosen on the Communications tab
+        private void btn_saveEthernet_Click(object sender, EventArgs e)
+        {
+            if (txt_PortNumber.Text.Trim() == "" || txt_IPaddress.Text.Trim() == "")
+            {
+                MessageBox.Show("Enter the IP address and the port number.", resource.GetString("SPX Communication Settings"));
+                return;
+            }
+            UserSettings.ComType = "ETHERNET";
+            UserSettings.Portname = txt_PortNumber.Text.Trim();
+            UserSettings.IPAddress = txt_IPaddress.Text.Trim();
+            System.IO.File.WriteAllLines("ComType.dat", new string[] { UserSettings.ComType, UserSettings.Portname, UserSettings.IPAddress });
+            fn_OpenComLink();
+        }
+
+        /// <summary>
+        /// Opens the link in UserSettings and starts polling, as GetComType does for a saved one.
+        /// </summary>
+        private void fn_OpenComLink()
+        {
+            Coms.closeConnection();
+            if (UserSettings.ComType == "USB")
+                usbComms = new UsbPort();
+            Coms.OpenComLink(UserSettings.ComType, UserSettings.baud, UserSettings.Portname, UserSettings.parity, UserSettings.stopBits, UserSettings.dataBits, UserSettings.IPAddress);
+            if (UserSettings.ComType == "SERIAL")
+                toolStripStatusLabel1.Text = UserSettings.Portname + ',' + UserSettings.baud + ',' + UserSettings.parity + ',' + UserSettings.dataBits + ',' + UserSettings.stopBits;
+            else
+                toolStripStatusLabel1.Text = UserSettings.ComType;
+            if (UserSettings.ComType == "ETHERNET")
+                CommandPoller.Interval = 250;
+            ComPortSelected = true;
+            CommandPoller.Enabled = true;
         }
         #endregion
 
@@ -701,6 +925,33 @@ namespace XRV
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             About.Show();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        //turns the status polling off, or on again
+        private void disableAutoUpdateToolStripMenuItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UpdateTimerEnable = !UpdateTimerEnable;
+            CommandPoller.Enabled = UpdateTimerEnable && ComPortSelected;
+            disableAutoUpdateToolStripMenuItemToolStripMenuItem.Checked = !UpdateTimerEnable;
+        }
+
+        //closes the link and offers the saved connection again, polling from the start
+        private void reStartGUIToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CommandPoller.Enabled = false;
+            Coms.closeConnection();
+            gRestartGUI = true;
+            GetComType();
+        }
+
+        private void btn_ClearErrors_Click(object sender, EventArgs e)
+        {
+            ErrorList.Items.Clear();
         }
         #endregion
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using XCom.Modules.OpIO.Comm.DirectIO;
 namespace XRV
 {
     public partial class XRVMainForm : System.Windows.Forms.Form, IXRVForm       {

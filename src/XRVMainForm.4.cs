@@ -214,7 +214,7 @@ namespace XRV
         {
             OrigExpoTime = GetTime() * 60 + GetTimeSec();
             gExposureTime = OrigExpoTime;
-            if (btn_ExpoEnable.Value && OrigExpoTime > 0)
+            if ((btn_ExpoEnable.Value || gSeasoningActive) && OrigExpoTime > 0)
                 gExpoTimerUsed = true;
             UserInteruptCmd = "75,";
             CmdArgs = OrigExpoTime.ToString("0") + ",";

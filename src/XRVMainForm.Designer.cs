@@ -333,8 +333,6 @@ namespace XRV
             this.label94 = new System.Windows.Forms.Label();
             this.groupBox56 = new System.Windows.Forms.GroupBox();
             this.btn_SimulateArc = new System.Windows.Forms.Button();
-            this.groupBox46 = new System.Windows.Forms.GroupBox();
-            this.list_UnitModels = new System.Windows.Forms.ListBox();
             this.groupBox47 = new System.Windows.Forms.GroupBox();
             this.radiobtn_Rs232 = new System.Windows.Forms.RadioButton();
             this.radiobtn_USB = new System.Windows.Forms.RadioButton();
@@ -434,7 +432,6 @@ namespace XRV
             this.groupBox51.SuspendLayout();
             this.groupBox50.SuspendLayout();
             this.groupBox56.SuspendLayout();
-            this.groupBox46.SuspendLayout();
             this.groupBox47.SuspendLayout();
             this.groupBox48.SuspendLayout();
             this.groupBox49.SuspendLayout();
@@ -2282,7 +2279,6 @@ namespace XRV
             this.panel_factoryconfigs.Controls.Add(this.groupBox51);
             this.panel_factoryconfigs.Controls.Add(this.groupBox50);
             this.panel_factoryconfigs.Controls.Add(this.groupBox56);
-            this.panel_factoryconfigs.Controls.Add(this.groupBox46);
             this.panel_factoryconfigs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_factoryconfigs.Name = "panel_factoryconfigs";
             this.panel_factoryconfigs.Visible = false;
@@ -2496,21 +2492,6 @@ namespace XRV
             this.btn_SimulateArc.TabIndex = 0;
             this.btn_SimulateArc.Text = "Simulate Arc";
             this.btn_SimulateArc.Click += new System.EventHandler(this.fnAllButtonsClicks);
-            // groupBox46
-            this.groupBox46.Controls.Add(this.list_UnitModels);
-            this.groupBox46.Location = new System.Drawing.Point(712, 160);
-            this.groupBox46.Name = "groupBox46";
-            this.groupBox46.Size = new System.Drawing.Size(296, 110);
-            this.groupBox46.Text = "Unit Model";
-            // list_UnitModels
-            this.list_UnitModels.Items.AddRange(new object[] {
-                        "LPX160",
-                        "LPX200",
-                        "LPX300"});
-            this.list_UnitModels.Location = new System.Drawing.Point(12, 22);
-            this.list_UnitModels.Name = "list_UnitModels";
-            this.list_UnitModels.Size = new System.Drawing.Size(272, 76);
-            this.list_UnitModels.TabIndex = 0;
             // groupBox47
             this.groupBox47.Controls.Add(this.radiobtn_Rs232);
             this.groupBox47.Controls.Add(this.radiobtn_USB);
@@ -2791,7 +2772,6 @@ namespace XRV
             this.groupBox50.ResumeLayout(false);
             this.groupBox50.PerformLayout();
             this.groupBox56.ResumeLayout(false);
-            this.groupBox46.ResumeLayout(false);
             this.groupBox47.ResumeLayout(false);
             this.groupBox48.ResumeLayout(false);
             this.groupBox48.PerformLayout();

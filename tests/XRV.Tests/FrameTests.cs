@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Text;
 using Xunit;
 
@@ -82,10 +83,19 @@ namespace XRV.Tests
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "a.txt"), "[T1]\nMAXKV = 50\nbipolar=yes\nsmallMax=400\n[T2]\nmaxMA=\t2\n");
             File.WriteAllText(Path.Combine(dir, "b.txt"), "[T1]\nlargemax=100\nlargePreheat=10\n");
+            File.WriteAllText(Path.Combine(dir, "c.txt"), "[T3]\nmaxKV=high\nmaxMA=1\n");
+            File.WriteAllText(Path.Combine(dir, "d.txt"), "[T4]\nmaxMA=2\n");
 
-            TubeData tubes = new TubeData(dir);
+            TubeData tubes;
+            using (var dialogs = new Ui.Dialogs("OK"))
+            {
+                tubes = new TubeData(dir);
+                Assert.Equal(new[] { "Error reading tube data!" }, dialogs.Captions);
+            }
 
-            Assert.Equal(new[] { "T1", "T2" }, tubes.GetTubes());
+            Assert.Equal(new[] { "T1", "T2", "T3", "T4" }, tubes.GetTubes().OrderBy(t => t));
+            Assert.Equal(0, tubes.GetTube("T3").maxMA);
+            Assert.Equal(2, tubes.GetTube("T4").maxMA);
             Tube t1 = tubes.GetTube("T1");
             Assert.Equal(50, t1.maxKV);
             Assert.True(t1.bipolar);

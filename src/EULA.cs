@@ -19,6 +19,7 @@ namespace XRV
             agreement.Multiline = true;
             agreement.ReadOnly = true;
             agreement.ScrollBars = ScrollBars.Vertical;
+            agreement.TabStop = false;
             agreement.SetBounds(12, 12, 496, 250);
             agreement.Text = "END USER LICENSE AGREEMENT\r\n\r\n" +
                 "This placeholder stands for the agreement text that ships with the program.\r\n\r\n" +

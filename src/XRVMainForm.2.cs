@@ -264,6 +264,9 @@ namespace XRV
             // The EULA check runs first because it also offers the auto-connect that enables
             // CommandPoller.
             GetEULAStatus();
+            // Declining disposed the form; nothing below may run then.
+            if (!gUserAcceptedEULA)
+                return;
 
             CommunicationThread.RunWorkerAsync(true);
 

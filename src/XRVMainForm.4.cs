@@ -723,6 +723,8 @@ namespace XRV
 
             gSeasoningActive = false;
             btn_HVControl.Value = false;
+            // X-rays turned on with the X-ray buttons leave the switch off, so HV off is sent too.
+            HVOff();
 
             btn_ExpoEnable.Value = false;
             

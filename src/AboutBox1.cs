@@ -22,7 +22,7 @@ namespace XRV
             Text = "About " + Application.ProductName;
             ClientSize = new Size(320, 120);
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MaximizeBox = false;
             MinimizeBox = false;
             Controls.AddRange(new Control[] { info, btnOK });

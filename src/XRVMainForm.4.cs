@@ -417,10 +417,20 @@ namespace XRV
         /// </summary>
         private void fn_OpenComLink()
         {
+            CommandPoller.Enabled = false;
             Coms.closeConnection();
-            if (UserSettings.ComType == "USB")
-                usbComms = new UsbPort();
-            Coms.OpenComLink(UserSettings.ComType, UserSettings.baud, UserSettings.Portname, UserSettings.parity, UserSettings.stopBits, UserSettings.dataBits, UserSettings.IPAddress);
+            // As in GetComType, a link that fails to open is told to the operator.
+            try
+            {
+                if (UserSettings.ComType == "USB")
+                    usbComms = new UsbPort();
+                Coms.OpenComLink(UserSettings.ComType, UserSettings.baud, UserSettings.Portname, UserSettings.parity, UserSettings.stopBits, UserSettings.dataBits, UserSettings.IPAddress);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, resource.GetString("SPX Communication Settings"));
+                return;
+            }
             if (UserSettings.ComType == "SERIAL")
                 toolStripStatusLabel1.Text = UserSettings.Portname + ',' + UserSettings.baud + ',' + UserSettings.parity + ',' + UserSettings.dataBits + ',' + UserSettings.stopBits;
             else

@@ -1251,6 +1251,8 @@ namespace XRV
 
         public void SetSeasoningData(DateTime lastRun, SeasoningType type)
         {
+            // The radio handlers below compare against the new requirement, not the last one.
+            gWarmUpRequired = type.ToString();
             txt_LastSeasoning.Text = lastRun.ToString();
             // TotalDays is fractional, so 36 hours since the last run shows as 1.5 Days.
             TimeSpan elapsed = (DateTime.Now) - lastRun;

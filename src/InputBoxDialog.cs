@@ -34,6 +34,19 @@ namespace XRV
             Controls.AddRange(new Control[] { lblPrompt, txtInput, btnOK, btnCancel });
         }
 
+        /// <summary>
+        /// Each showing starts in the text box with its default text selected, so typing replaces it.
+        /// </summary>
+        protected override void OnVisibleChanged(System.EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                ActiveControl = txtInput;
+                txtInput.SelectAll();
+            }
+        }
+
         public string FormPrompt
         {
             get { return lblPrompt.Text; }

@@ -449,6 +449,38 @@ namespace XRV
             kvValUpdating = true;    //So that updating isn't interrupted while the user is scrolling the set value 
         }
 
+        // A value typed into Programmed kV or mA moves its dial, which Set kV and Set mA send; the
+        // values that polling writes there do not. A value outside the dial's range is put back.
+        private void Input_KVSet_AfterChangeValue(object sender, NationalInstruments.UI.AfterChangeNumericValueEventArgs e)
+        {
+            if (e.Action.ToString() != "Programmatic")
+            {
+                try
+                {
+                    SetKv(e.NewValue);
+                }
+                catch (ArgumentOutOfRangeException)
+                {
+                    Input_KVSet.Value = GetKv();
+                }
+            }
+        }
+
+        private void Input_mASet_AfterChangeValue(object sender, NationalInstruments.UI.AfterChangeNumericValueEventArgs e)
+        {
+            if (e.Action.ToString() != "Programmatic")
+            {
+                try
+                {
+                    SetmA(e.NewValue);
+                }
+                catch (ArgumentOutOfRangeException)
+                {
+                    Input_mASet.Value = GetmA();
+                }
+            }
+        }
+
         private void btn_ExposureTimeSet_MouseDown(object sender, MouseEventArgs e)
         {
             exposureTimeUpdating = true;    //So that updating isn't interrupted while the user is scrolling the set value

@@ -729,6 +729,7 @@ namespace XRV
             this.Input_KVSet.Range = new NationalInstruments.UI.Range(0D, 1000D);
             this.Input_KVSet.Size = new System.Drawing.Size(110, 20);
             this.Input_KVSet.TabIndex = 1;
+            this.Input_KVSet.AfterChangeValue += new NationalInstruments.UI.AfterChangeNumericValueEventHandler(this.Input_KVSet_AfterChangeValue);
             // btn_KVSet
             this.btn_KVSet.Location = new System.Drawing.Point(10, 274);
             this.btn_KVSet.Name = "btn_KVSet";
@@ -764,6 +765,7 @@ namespace XRV
             this.Input_mASet.Range = new NationalInstruments.UI.Range(0D, 100D);
             this.Input_mASet.Size = new System.Drawing.Size(110, 20);
             this.Input_mASet.TabIndex = 1;
+            this.Input_mASet.AfterChangeValue += new NationalInstruments.UI.AfterChangeNumericValueEventHandler(this.Input_mASet_AfterChangeValue);
             // btn_mASet
             this.btn_mASet.Location = new System.Drawing.Point(10, 274);
             this.btn_mASet.Name = "btn_mASet";

@@ -60,6 +60,16 @@ namespace XRV.Tests
         }
 
         /// <summary>
+        /// Text typed into a numeric edit's box and taken with Enter.
+        /// </summary>
+        public static void Type(this XRVMainForm form, string control, string text)
+        {
+            Control box = form.Get<Control>(control).Controls[0];
+            box.Text = text;
+            box.Call("OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        /// <summary>
         /// The command texts queued for the supply, oldest first; the queue is emptied.
         /// </summary>
         public static List<string> Sent(this XRVMainForm form)

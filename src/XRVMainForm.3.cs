@@ -52,9 +52,15 @@ namespace XRV
                     case ("07"):
                         if (dataArray[1] == "$")
                         {
-                            // This only reports the supply's answer; the baud rate used by this
-                            // form is not changed in this method.
+                            // After OK a serial link is saved and reopened at the rate that was
+                            // sent; an Ethernet or USB link has no rate to change.
                             System.Windows.Forms.MessageBox.Show("Baud rate Change successful. Click OK to automatically change GUI to this baud rate.", "Baud Rate");
+                            if (UserSettings.ComType == "SERIAL")
+                            {
+                                UserSettings.baud = gFwBaudRate;
+                                fn_SaveSerialLink();
+                                fn_OpenComLink();
+                            }
                         }
                         else
                         {

@@ -326,6 +326,7 @@ namespace XRV
 
         private void fn_ChangeFwBaudRate(string baudRate)
         {
+            gFwBaudRate = baudRate;
             MessageQue.Enqueue(outputMessage.BuildCommand("07,", baudRate + ","));
         }
 
@@ -381,8 +382,7 @@ namespace XRV
                 UserSettings.dataBits = list_DataBits.SelectedItem.ToString();
                 UserSettings.parity = list_Parity.SelectedItem.ToString();
                 UserSettings.stopBits = list_StopBits.SelectedItem.ToString();
-                System.IO.File.WriteAllLines("ComType.dat", new string[] { UserSettings.ComType, UserSettings.Portname,
-                    UserSettings.baud, UserSettings.dataBits, UserSettings.parity, UserSettings.stopBits });
+                fn_SaveSerialLink();
             }
             else if (radiobtn_USB.Checked)
             {
@@ -395,6 +395,12 @@ namespace XRV
                 return;
             }
             fn_OpenComLink();
+        }
+
+        private void fn_SaveSerialLink()
+        {
+            System.IO.File.WriteAllLines("ComType.dat", new string[] { UserSettings.ComType, UserSettings.Portname,
+                UserSettings.baud, UserSettings.dataBits, UserSettings.parity, UserSettings.stopBits });
         }
 
         //Ethernet chosen on the Communications tab
@@ -419,6 +425,7 @@ namespace XRV
         {
             CommandPoller.Enabled = false;
             Coms.closeConnection();
+            toolStripStatusLabel1.Text = "Not connected";
             // As in GetComType, a link that fails to open is told to the operator.
             try
             {

@@ -32,6 +32,8 @@ namespace XRV
         /// This field stays 0 until a value is assigned.
         /// </summary>
         public int FirmwareRev;
+        // The rate last sent with 07, taken by the serial link once the supply confirms it.
+        private string gFwBaudRate;
         public string gUnitPolarity;
         public string UserInteruptCmd;
         public string CmdArgs;

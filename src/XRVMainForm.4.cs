@@ -559,8 +559,10 @@ namespace XRV
                 {
                     // Every step gets the placeholder values 10 kV, 5 mA and 1 second. Setting
                     // them marks the profile as custom through SeasoningGrid_CellValueChanged.
-                    SeasoningGrid[0, i].Value = 10;
-                    SeasoningGrid[1, i].Value = 5;
+                    // kV and mA are doubles: under Mono a cell parses typed text as the type of
+                    // the value it holds, so an int placeholder would refuse 0.5.
+                    SeasoningGrid[0, i].Value = 10.0;
+                    SeasoningGrid[1, i].Value = 5.0;
                     SeasoningGrid[2, i].Value = 1;
                 }
                 MessageBox.Show(resource.GetString("The seasoning grid has been populated with " + 

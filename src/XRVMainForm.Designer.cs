@@ -1848,15 +1848,12 @@ namespace XRV
             // Column1
             this.Column1.HeaderText = "kV";
             this.Column1.Name = "Column1";
-            this.Column1.ValueType = typeof(string);
             // Column2
             this.Column2.HeaderText = "mA";
             this.Column2.Name = "Column2";
-            this.Column2.ValueType = typeof(string);
             // Column3
             this.Column3.HeaderText = "Seconds";
             this.Column3.Name = "Column3";
-            this.Column3.ValueType = typeof(string);
             // groupBox54
             this.groupBox54.Controls.Add(this.led_Seasoning);
             this.groupBox54.Controls.Add(this.label65);

@@ -60,6 +60,18 @@ namespace XRV.Tests
         }
 
         /// <summary>
+        /// A tab chosen by the operator. Like a click, the selection starts the poller, which has
+        /// no link to poll here.
+        /// </summary>
+        public static void ShowTab(this XRVMainForm form, string page)
+        {
+            TabControl tabs = form.Get<TabControl>("tabcontrol1");
+            IntPtr handle = tabs.Handle;
+            tabs.SelectedTab = form.Get<TabPage>(page);
+            form.Get<Timer>("CommandPoller").Stop();
+        }
+
+        /// <summary>
         /// Text typed into a numeric edit's box and taken with Enter.
         /// </summary>
         public static void Type(this XRVMainForm form, string control, string text)

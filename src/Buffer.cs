@@ -71,8 +71,13 @@ namespace XRV
                     if (buffer[i] == PowerSupply.ProtocolType.EndChar)
                     {
                         // Each frame is copied into a fresh InBufferSize array, so bytes past the
-                        // end marker are zero, and a frame longer than InBufferSize makes
-                        // Array.Copy throw, which is reported in a message box.
+                        // end marker are zero. A frame longer than InBufferSize is dropped and the
+                        // search goes on after it.
+                        if ((i - start) + 1 > PowerSupply.ProtocolType.InBufferSize)
+                        {
+                            start = i + 1;
+                            continue;
+                        }
                         dataOut = new byte[PowerSupply.ProtocolType.InBufferSize];
                         Array.Copy(buffer, start, dataOut, 0, (i - start) + 1);
                         start = i + 1;

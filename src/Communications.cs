@@ -45,20 +45,19 @@ namespace XRV
         }
 
         /// <summary>
-        /// Only the first non-null link is closed, checking socket, then serial, then USB; the
-        /// receive thread is aborted before the socket closes so it is not left blocked in Receive.
+        /// Closes the socket and the serial port, whichever have been opened; the receive thread
+        /// is aborted before the socket closes so it is not left blocked in Receive, also when the
+        /// link has already dropped.
         /// </summary>
         public void closeConnection()
         {
             if (m_socClient != null)
             {
-                if (m_socClient.Connected)
-                {
+                if (recThread != null)
                     recThread.Abort();
-                    m_socClient.Close();
-                }
+                m_socClient.Close();
             }
-            else if (serialPort1 != null)
+            if (serialPort1 != null)
             {
                 serialPort1.Close();
             }
@@ -217,7 +216,7 @@ namespace XRV
                     if (m_socClient.Connected)
                     {
                         bytesToSend = LocateEndOfCommand(command);
-                        int bytecnt = m_socClient.Send(command, bytesToSend, SocketFlags.Partial);
+                        int bytecnt = m_socClient.Send(command, bytesToSend, SocketFlags.None);
                     }
                 }
                 catch (SocketException ex)
@@ -455,8 +454,8 @@ namespace XRV
         }
 
         /// <summary>
-        /// Runs until a SocketException; each complete packet that passes testData is stripped and
-        /// handed to the form on this thread, not the UI thread.
+        /// Runs until the supply closes the link or a SocketException; each complete packet that
+        /// passes testData is stripped and handed to the form on this thread, not the UI thread.
         /// </summary>
         public void receiveThread()
         {
@@ -475,6 +474,9 @@ namespace XRV
                     {
                         // read bytes from stream
                         int recLen = m_socClient.Receive(arRecBuffer);
+                        // Nothing more comes once the supply has closed its end.
+                        if (recLen == 0)
+                            break;
                         // load into buffer
                         buffer.add(arRecBuffer, recLen);
                         // remove packets from buffer (null if unable to construct a packet with a complete start and end char)

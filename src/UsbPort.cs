@@ -34,8 +34,7 @@ public class UsbPort
     {
         string strout = null;
 
-        // The loop stops at count, not offset plus count, so a nonzero offset sends fewer bytes.
-        for (int i = offset; i < count; i++)
+        for (int i = offset; i < offset + count; i++)
         {
             strout = strout + Convert.ToChar(buffer[i]);
         }
@@ -48,7 +47,7 @@ public class UsbPort
         }
         catch (Exception ex)
         {
-
+            MessageBox.Show(ex.ToString());
         }
     }
     public int Read(byte[] buffer)
@@ -80,8 +79,8 @@ public class UsbPort
         catch
         {
 
-           // On a failed read the device is searched for again and the count of bytes copied so
-           // far is returned.
+           // On a failed read the device is searched for again and 0 is returned.
+           length = 0;
            usbConnect();
         }
 

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
 using System.Text;
 using Xunit;
 
@@ -67,8 +68,56 @@ namespace XRV.Tests
             buffer.add(new byte[] { 0x03 }, 1);
             Assert.Equal("\u000268,\u0003", Encoding.ASCII.GetString(buffer.remove()).TrimEnd('\0'));
 
+            // A frame too long to hand on is dropped, and the one after it still comes out.
+            byte[] tooLong = Enumerable.Repeat((byte)'1', PowerSupply.ProtocolType.InBufferSize + 10).ToArray();
+            tooLong[0] = 0x02;
+            tooLong[tooLong.Length - 1] = 0x03;
+            buffer.add(tooLong, tooLong.Length);
+            buffer.add(two, 7);
+            using (new Ui.Dialogs())
+                Assert.Equal("\u000222,1,\u0003", Encoding.ASCII.GetString(buffer.remove()).TrimEnd('\0'));
+
             Assert.True(buffer.testData(Encoding.ASCII.GetBytes("\u00021,\u0003\u00022,")));
             Assert.False(buffer.testData(Encoding.ASCII.GetBytes("\u00021,\u00022,\u0003")));
+        }
+    }
+
+    public class UsbPortTests
+    {
+        private class Device : usbNet.usbDll
+        {
+            public string Sent;
+            public bool Unplugged;
+
+            public void FindTheHid() { }
+            public string ReadReport() { return ""; }
+
+            public void WriteReport(ref string report)
+            {
+                if (Unplugged)
+                    throw new IOException("unplugged");
+                Sent = report;
+            }
+        }
+
+        [Fact]
+        public void WriteSendsTheRangeAndTellsOfAFailure()
+        {
+            // Made without its constructor, which activates the COM object that Mono lacks.
+            UsbPort port = (UsbPort)FormatterServices.GetUninitializedObject(typeof(UsbPort));
+            Device device = new Device();
+            port.Set("usb", device);
+            byte[] frame = Encoding.ASCII.GetBytes("xx\u000228V\u0003");
+
+            port.Write(frame, 2, 5);
+            Assert.Equal("\u000228V\u0003", device.Sent);
+
+            device.Unplugged = true;
+            using (var dialogs = new Ui.Dialogs())
+            {
+                port.Write(frame, 2, 5);
+                Assert.Single(dialogs.Captions);
+            }
         }
     }
 

@@ -473,6 +473,12 @@ namespace XRV
                     case "H8toH16":
                         radio_H8toH16.Checked = true;
                         break;
+                    case "D7toD30":
+                        radio_D7toD30.Checked = true;
+                        break;
+                    case "OverD30":
+                        radio_OverD30.Checked = true;
+                        break;
                     default:
                         break;
                 }
@@ -504,6 +510,9 @@ namespace XRV
                     case "D7toD30":
                         radio_D7toD30.Checked = true;
                         break;
+                    case "OverD30":
+                        radio_OverD30.Checked = true;
+                        break;
                     default:
                         break;
                 }
@@ -534,6 +543,9 @@ namespace XRV
                     case "D7toD30":
                         radio_D7toD30.Checked = true;
                         break;
+                    case "OverD30":
+                        radio_OverD30.Checked = true;
+                        break;
                     default:
                         break;
                 }
@@ -544,15 +556,15 @@ namespace XRV
         //triggered when a customer seasoning profile selected
         public void radio_CustomProfile_Click(object sender, EventArgs e)
         {
-            // Cancelling or entering nothing leaves the grid unchanged. The default offered is 10
-            // steps.
+            // Cancelling, or entering anything but a whole number of steps above 0, leaves the
+            // grid unchanged. The default offered is 10 steps.
             string input = InputBox(resource.GetString("How many Steps would you " + 
                                     "like to perform?"), 
                                     resource.GetString("Custom Seasoning Profile Mode"), 
                                     "10");
-            if (input != "")
+            int nSteps;
+            if (int.TryParse(input, out nSteps) && nSteps > 0)
             {
-                int nSteps = int.Parse(input);
                 SeasoningGrid.Rows.Clear();
                 SeasoningGrid.RowCount = nSteps;
                 for (int i = 0; i < nSteps; i++)
@@ -637,8 +649,7 @@ namespace XRV
             //Set desired dial positions
             try
             {
-                // If a dial rejects a value, the message is shown. The three settings are still
-                // queued from whatever values the dials hold.
+                // If a dial rejects a value, the message is shown and the run does not start.
                 Dial_SetKV.Value = SetDialsTo[0];
                 Dial_SetmA.Value = SetDialsTo[1];
                 Dial_ExpoTimeMin.Value = 0;
@@ -647,6 +658,8 @@ namespace XRV
             catch (Exception ex)
             {
                 MessageBox.Show("Seasoning start encountered an exception: " + ex.ToString());
+                btn_StartSeasoning.Enabled = true;
+                return;
             }
 
             //Set dials to new values, because they are changing through the program
@@ -1032,6 +1045,7 @@ namespace XRV
             string result = "Not Set";
             if (FirmwareRev != 1)
             {
+                    list_Baudrate.Items.Clear();
                     list_Baudrate.Items.Add("9600");
                     list_Baudrate.Items.Add("19200");
                     list_Baudrate.Items.Add("38400");

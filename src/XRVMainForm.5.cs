@@ -67,7 +67,9 @@ namespace XRV
         public void HVOff()
         {
                 // This sends the same command and argument that btn_xray_on_Click sends when it
-                // toggles off, but it leaves xray_on_state and tmr_xray_off as they are.
+                // toggles off, and leaves xray_on_state and tmr_xray_off off as that does.
+                xray_on_state = false;
+                tmr_xray_off.Enabled = false;
                 this.MessageQue.Enqueue(outputMessage.BuildCommand("98,", "0,"));
         }
 
@@ -597,6 +599,9 @@ namespace XRV
                         case "H4toH8":
                             radio_H4toH8.Checked = true;
                             break;
+                        case "OverD30":
+                            radio_OverD30.Checked = true;
+                            break;
                         default:
                             break;
                     }
@@ -628,6 +633,9 @@ namespace XRV
                             break;
                         case "H4toH8":
                             radio_H4toH8.Checked = true;
+                            break;
+                        case "D7toD30":
+                            radio_D7toD30.Checked = true;
                             break;
                         case "OverD30":
                             radio_OverD30.Checked = true;

@@ -127,13 +127,13 @@ namespace XRV
                                 break;
                             case "smallmax":
                                 tubeList[target].smallMax = double.Parse(parse[1]);
-                                // Order matters: a smallPreheat line placed before smallMax is
-                                // overwritten here, e.g. smallMax=400 forces smallPreheat to 200.
-                                tubeList[target].smallPreheat = tubeList[target].smallMax * 0.5;    //If not set preheat defaults to 50% of max.
+                                if (tubeList[target].smallPreheat == 0)
+                                    tubeList[target].smallPreheat = tubeList[target].smallMax * 0.5;    //If not set preheat defaults to 50% of max.
                                 break;
                             case "largemax":
                                 tubeList[target].largeMax = double.Parse(parse[1]);
-                                tubeList[target].largePreheat = tubeList[target].largeMax * 0.5;    //If not set preheat defaults to 50% of max.
+                                if (tubeList[target].largePreheat == 0)
+                                    tubeList[target].largePreheat = tubeList[target].largeMax * 0.5;    //If not set preheat defaults to 50% of max.
                                 break;
                             case "smallpreheat":
                                 tubeList[target].smallPreheat = double.Parse(parse[1]);
@@ -150,11 +150,12 @@ namespace XRV
             catch
             {
                 // Any failure stops this file at the failing line but keeps the entries already
-                // read; the reader is not closed on either path.
+                // read.
                 TouchMessageBox.Prompt("Error reading tube data!", "There was a problem reading tube data file " + filename);
                    
                 
             }
+            file.Close();
             
         }
 

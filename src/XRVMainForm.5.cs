@@ -375,7 +375,8 @@ namespace XRV
                     // that text and is treated as a wrong password.
                     returnVal = InputBox(resource.GetString("This is a password restricted area! Enter a Password to gain access:"), "HV Control Password Requested", "*******");
 
-                    if (returnVal == "hvon")
+                    // The password is the HVControlPassword setting of the program's .config file.
+                    if (returnVal == System.Configuration.ConfigurationManager.AppSettings["HVControlPassword"])
                     {
                         box_HVControl.Visible = true;
                         box_HVControl.Enabled = true;
@@ -418,8 +419,9 @@ namespace XRV
                 {
                     returnVal = InputBox(resource.GetString("This is a password restricted area! Enter a Password to gain access:"), "Factory Password Requested", "*******");
 
-                    // Unlike the HV control prompt, a wrong factory password is not logged.
-                    if (returnVal == "4343")
+                    // Unlike the HV control prompt, a wrong factory password is not logged. The
+                    // password is the FactoryPassword setting of the program's .config file.
+                    if (returnVal == System.Configuration.ConfigurationManager.AppSettings["FactoryPassword"])
                     {
                         tabcontrol1.TabPages.Add(filControlTab);
                         tabcontrol1.TabPages.Add(userConfigTab);

@@ -2329,28 +2329,28 @@ namespace XRV
             this.chk_UV.Size = new System.Drawing.Size(330, 24);
             this.chk_UV.TabIndex = 2;
             this.chk_UV.Text = "Under Voltage Fault Checking Enabled";
-            this.chk_UV.CheckedChanged += new System.EventHandler(this.chk_CableConnect_CheckedChanged);
+            this.chk_UV.CheckedChanged += new System.EventHandler(this.chk_UV_CheckedChanged);
             // chk_OC
             this.chk_OC.Location = new System.Drawing.Point(14, 114);
             this.chk_OC.Name = "chk_OC";
             this.chk_OC.Size = new System.Drawing.Size(330, 24);
             this.chk_OC.TabIndex = 3;
             this.chk_OC.Text = "Over Current Fault Checking Enabled";
-            this.chk_OC.CheckedChanged += new System.EventHandler(this.chk_OvrKV_CheckedChanged);
+            this.chk_OC.CheckedChanged += new System.EventHandler(this.chk_OC_CheckedChanged);
             // chk_UC
             this.chk_UC.Location = new System.Drawing.Point(14, 144);
             this.chk_UC.Name = "chk_UC";
             this.chk_UC.Size = new System.Drawing.Size(330, 24);
             this.chk_UC.TabIndex = 4;
             this.chk_UC.Text = "Under Current Fault Checking Enabled";
-            this.chk_UC.CheckedChanged += new System.EventHandler(this.chk_UnderKV_CheckedChanged);
+            this.chk_UC.CheckedChanged += new System.EventHandler(this.chk_UC_CheckedChanged);
             // chk_InvOT
             this.chk_InvOT.Location = new System.Drawing.Point(14, 174);
             this.chk_InvOT.Name = "chk_InvOT";
             this.chk_InvOT.Size = new System.Drawing.Size(330, 24);
             this.chk_InvOT.TabIndex = 5;
             this.chk_InvOT.Text = "Inverter OT Fault Checking Enabled";
-            this.chk_InvOT.CheckedChanged += new System.EventHandler(this.chk_FilFault_CheckedChanged);
+            this.chk_InvOT.CheckedChanged += new System.EventHandler(this.chk_InvOT_CheckedChanged);
             // chk_TubeHeadLamp
             this.chk_TubeHeadLamp.Location = new System.Drawing.Point(14, 204);
             this.chk_TubeHeadLamp.Name = "chk_TubeHeadLamp";
@@ -2427,7 +2427,7 @@ namespace XRV
             this.chk_LVPS.Size = new System.Drawing.Size(330, 24);
             this.chk_LVPS.TabIndex = 16;
             this.chk_LVPS.Text = "LVPS Fault Checking Enabled";
-            this.chk_LVPS.CheckedChanged += new System.EventHandler(this.chk_LVPS_CheckedChanged_1);
+            this.chk_LVPS.CheckedChanged += new System.EventHandler(this.chk_LVPS_CheckedChanged);
             // chk_OT
             this.chk_OT.Location = new System.Drawing.Point(354, 204);
             this.chk_OT.Name = "chk_OT";

@@ -320,7 +320,7 @@ namespace XRV
         }
 
         //LVPS
-        private void chk_LVPS_CheckedChanged_1(object sender, EventArgs e)
+        private void chk_LVPS_CheckedChanged(object sender, EventArgs e)
         {
             if (chk_LVPS.Checked)
             {

@@ -13,29 +13,29 @@ namespace XRV
     public partial class XRVMainForm : Form, IXRVForm
     {
         #region XRV Control Tab Events
-        //triggered when the CableConnectCheckbox checked status changes
-        private void chk_CableConnect_CheckedChanged(object sender, EventArgs e)
+        //triggered when the Under Voltage checkbox checked status changes
+        private void chk_UV_CheckedChanged(object sender, EventArgs e)
         {
             if (chk_UV.Checked) { chk_UV.Text = "Under Voltage Fault Checking Disabled"; }
             else { chk_UV.Text = "Under Voltage Fault Checking Enabled"; }
         }
 
-        //triggered when the OvrKvCheckbox checked status changes
-        private void chk_OvrKV_CheckedChanged(object sender, EventArgs e)
+        //triggered when the Over Current checkbox checked status changes
+        private void chk_OC_CheckedChanged(object sender, EventArgs e)
         {
             if (chk_OC.Checked) { chk_OC.Text = "Over Current Fault Checking Disabled"; }
             else { chk_OC.Text = "Over Current Fault Checking Enabled"; }
         }
 
-        //triggered when the UnderKVCheckbox checked status changes
-        private void chk_UnderKV_CheckedChanged(object sender, EventArgs e)
+        //triggered when the Under Current checkbox checked status changes
+        private void chk_UC_CheckedChanged(object sender, EventArgs e)
         {
             if (chk_UC.Checked) { chk_UC.Text = "Under Current Fault Checking Disabled"; }
             else { chk_UC.Text = "Under Current Fault Checking Enabled"; }
         }
 
-        //triggered when the FilFaultCheckbox checked status changes
-        private void chk_FilFault_CheckedChanged(object sender, EventArgs e)
+        //triggered when the Inverter OT checkbox checked status changes
+        private void chk_InvOT_CheckedChanged(object sender, EventArgs e)
         {
             if (chk_InvOT.Checked) { chk_InvOT.Text = "Inverter OT Fault Checking Disabled"; }
             else { chk_InvOT.Text = "Inverter OT Fault Checking Enabled"; }

@@ -328,7 +328,7 @@ namespace XRV
 
         }
 
-        #endregion Initialization
+        #endregion Loops
 
         #region Events-Really Important Ones(timer events)
 

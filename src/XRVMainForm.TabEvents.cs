@@ -1194,7 +1194,7 @@ namespace XRV
 
         }
 
-        #region "ISeasalgoForm implementation"
+        #region "IXRVForm implementation"
 
         public void SetFilEnable(bool nFilOn)
         {

@@ -481,14 +481,14 @@ namespace XRV
 
 
             //--------------------Checking For Messages-For Polling------------------------------
-            String varyingByteCmd = Coms.Receiver(UserSettings.ComType);
+            String reply = Coms.Receiver(UserSettings.ComType);
 
 
             //if not empty then parse comm
-            if (varyingByteCmd != "")
+            if (reply != "")
             {
                 // Any non-empty reply resets the missed-reply count, whichever command it answers.
-                ParseCommand(varyingByteCmd);
+                ParseCommand(reply);
                 gCommError = 0; //reset count
             }
             else
@@ -556,13 +556,13 @@ namespace XRV
         private void fnAllButtonsClicks(object sender, EventArgs e)
         {
             byte[] bytCmd = new byte[1];
-            bool BypassComsPort = false;
-            bool IfElseDesc = true;
+            bool MaxmASet = false;
+            bool SendMessage = true;
             string ControlName = "";
             string ControlType = "";
             ControlType = sender.GetType().ToString();
 
-            IfElseDesc = true;
+            SendMessage = true;
 
             if (ControlType == "NationalInstruments.UI.WindowsForms.Switch")
             {
@@ -584,7 +584,7 @@ namespace XRV
                 if (ControlName != "FactoryConfigs" && ControlName != "UserConfigs")
                 {
 
-                    IfElseDesc = false;
+                    SendMessage = false;
 
                 }
                 if (ControlName == "UserConfigs")
@@ -601,7 +601,7 @@ namespace XRV
 
             // The helper functions called below set UserInteruptCmd and CmdArgs, and each command
             // is built from whatever they left in those fields.
-            if (IfElseDesc)
+            if (SendMessage)
             {
 
                 switch (ControlName)
@@ -699,8 +699,8 @@ namespace XRV
                         // true; otherwise nothing is queued. kvValUpdating is cleared either way.
                         if (btn_MaxmA.Value)
                         {
-                            BypassComsPort = fnMaxmA();
-                            if (BypassComsPort)
+                            MaxmASet = fnMaxmA();
+                            if (MaxmASet)
                             {
                                 fnmASet();
                                 // Each command must be built before the next helper call

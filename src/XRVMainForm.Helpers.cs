@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Commands = XRV.PowerSupply.Commands;
 
 namespace XRV
 {
@@ -128,7 +129,7 @@ namespace XRV
         public void ResetFaults()
         {
             // Unlike the on/off commands, this one has no argument and no trailing comma.
-            this.MessageQue.Enqueue(outputMessage.BuildCommand("31"));
+            this.MessageQue.Enqueue(outputMessage.BuildCommand(Commands.RESET_FAULTS));
         }
 
         public void SeasonCheck()

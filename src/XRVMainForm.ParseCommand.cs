@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
+using Commands = XRV.PowerSupply.Commands;
 
 
 namespace XRV
@@ -49,7 +50,7 @@ namespace XRV
 
                 switch (commandID)
                 {
-                    case ("07"):
+                    case Commands.PROG_BAUD_RATE:
                         if (dataArray[1] == "$")
                         {
                             // After OK a serial link is saved and reopened at the rate that was
@@ -68,7 +69,7 @@ namespace XRV
                         }
                         break;
 
-                    case ("31"): //response to cleanfaults
+                    case Commands.RESET_FAULTS: //response to cleanfaults
                         if (dataArray[1] == "$")
                         {
                             // Nothing is shown when the reply is not "$".
@@ -79,7 +80,7 @@ namespace XRV
                     // The interlock fields (2, 3 and 17) report "1" for no fault, so any other
                     // value, including an empty field, lights the LED. Field 5 works the other way
                     // round: "1" is a fault.
-                    case ("22"): //Front/Rear Keyswitch (Xray outputs Enabled/disabled (Software key)) 
+                    case Commands.REQUEST_STATUS: //Front/Rear Keyswitch (Xray outputs Enabled/disabled (Software key)) 
                         if (dataArray[1] == "1")
                         {
                             WarningPic.Visible = true;
@@ -251,7 +252,7 @@ namespace XRV
                         }
                         break;
 
-                    case ("69"): //analog monitor readbacks
+                    case Commands.REQUEST_SYSTEM_VOLTAGES: //analog monitor readbacks
                         // Example: a raw 1000 gives 73.26, shown as "73.3", and 163.87 in
                         // Fahrenheit, shown as "163.9". int.Parse rejects a field that contains a
                         // decimal point.
@@ -285,7 +286,7 @@ namespace XRV
                         mssd_Neg15.DisplayText = tempData.ToString("####.##");
                         break;
 
-                    case "28"://KV
+                    case Commands.REQUEST_SCALING://KV
                         // Control is handed back as soon as the personality arrives. A later case
                         // 27 reply on first start withdraws it again when warm-up seasoning is
                         // due.
@@ -345,7 +346,7 @@ namespace XRV
                         txt_PreheatADScalings.Text = gA2D_PreheatScaleFactor.ToString("F5") + " V/bit";
 
                         break;
-                    case ("26"):
+                    case Commands.REQUEST_MODEL_NUMBER:
                         // A reply with only one field after the ID comes from older units. Its
                         // power limit range follows the polarity from case 28: 4500 for bipolar,
                         // 3000 otherwise.
@@ -411,7 +412,7 @@ namespace XRV
 
                         break;
 
-                    case ("19")://DAC Feadback (values returned in corresponding bits)
+                    case Commands.REQUEST_ADC_MONITORS://DAC Feadback (values returned in corresponding bits)
                         tempData = double.Parse(dataArray[1]) * gA2D_KVScaleFactor;
                         this.MSSD_KV_Fdbk.DisplayText = tempData.ToString("###.##") + " KV";
 
@@ -499,14 +500,14 @@ namespace XRV
                         }
 
                         break;
-                    case ("14"): //programmed kV
+                    case Commands.REQUEST_KV_SETPOINT: //programmed kV
                         tempData = double.Parse(dataArray[1]) * gDAC_KVScaleFactor;
                         MSSD_KVProg.DisplayText = tempData.ToString("##.#") + "KV";
                         break;
                     // Codes 1 and 2 mean the setpoint was rejected, and a running seasoning is
                     // stopped. Code 3, ramping, is only logged, so seasoning carries on. Any other
                     // code is ignored.
-                    case ("10"): //programmed kV
+                    case Commands.PROG_KV_SETPOINT: //programmed kV
                         if (dataArray[1] == "1")
                         {
                             errorlogger.WriteInfoToFile(resource.GetString("The KV Value entered is out of range, please re-enter a valid number."));
@@ -526,7 +527,7 @@ namespace XRV
                         break;
                     // Codes 1 and 2 stop a running seasoning, code 3 is only logged, and other
                     // codes are ignored.
-                    case ("11"): //programmed mA 
+                    case Commands.PROG_MA_SETPOINT: //programmed mA 
                         if (dataArray[1] == "1")
                         {
                             errorlogger.WriteInfoToFile(resource.GetString("The mA Value entered is out of range, please re-enter a valid number."));
@@ -545,7 +546,7 @@ namespace XRV
                         }
                         break;
 
-                    case ("98")://HV fault state (true if HV can't be turned on)
+                    case Commands.PROG_HV_ON://HV fault state (true if HV can't be turned on)
                         // The fault is reported only while the HV button is on.
                         if (dataArray[1] == "1")
                         {
@@ -557,7 +558,7 @@ namespace XRV
                         }
                         break;
 
-                    case ("32"): //filament selection
+                    case Commands.SET_LRG_SML_FILAMENT: //filament selection
                         // "$" means the selection was accepted. Code 1 means HV was on. Any other
                         // reply is ignored.
                         if (dataArray[1] == "$")
@@ -575,12 +576,12 @@ namespace XRV
                         }
                         break;
 
-                    case ("43"): //AVR Ver
+                    case Commands.REQUEST_FPGA_PART_NUM: //AVR Ver
                         txt_FPGA_PartNum.Text = dataArray[1];
                         txt_FPGA_BuildNum.Text = dataArray[2];
                         break;
 
-                    case ("23"):
+                    case Commands.REQUEST_PART_REV:
                         this.txt_DSP_PartNum.Text = dataArray[1];
                         this.txt_DSP_Build.Text = dataArray[2];
 
@@ -599,7 +600,7 @@ namespace XRV
 
                         break;
 
-                    case ("68"): //fault status response
+                    case Commands.REQUEST_FAULTS: //fault status response
                         // Each fault message is shown only when its LED goes from off to on, so a
                         // fault that stays set across polls is reported once. The LED clears
                         // whenever the field is not "1", so a later recurrence is reported again.
@@ -905,7 +906,7 @@ namespace XRV
 
                         break;
 
-                    case ("36"): //factory response
+                    case Commands.PASSWORD_PROTECTION: //factory response
                         // The factory panel is shown only on the "$" acknowledgement; any other
                         // reply hides it again.
                         if (dataArray[1] == "$")
@@ -919,7 +920,7 @@ namespace XRV
                         }
                         break;
 
-                    case ("27"): //power limit
+                    case Commands.REQUEST_USER_CONFIGS: //power limit
                         if (int.Parse(dataArray[1]) == 1)
                         {
                             chkbx_ArcQuenchScheme.Checked = true;
@@ -987,7 +988,7 @@ namespace XRV
 
                         break;
 
-                    case ("38"): // Advance Settings Response
+                    case Commands.REQUEST_POWER_LIM: // Advance Settings Response
                         // Values above a control's range maximum are skipped, leaving the previous
                         // value in place. The int cast truncates the power limit: 1500.7 becomes
                         // 1500.
@@ -1006,7 +1007,7 @@ namespace XRV
 
                         break;
 
-                    case ("29"): //global faults response
+                    case Commands.DISABLE_FAULT_PROTECTION: //global faults response
                         if (dataArray[1] == "$")
                         {
                             errorlogger.WriteInfoToFile(resource.GetString("Global Faults Enabled/disabled"));
@@ -1014,14 +1015,14 @@ namespace XRV
 
                         break;
 
-                    case "72":
+                    case Commands.PROG_COMM_WATCHDOG:
                         if (dataArray[1] == "1")
                         {
                             errorlogger.WriteInfoToFile("The communication watchdog parameter is out of range, please re-enter a valid setting.");
                         }
                         break;
 
-                    case "73":
+                    case Commands.REQ_COMM_WATCHDOG_SETTING:
                         if (dataArray[1] == "1")
                         {
                             this.chk_WatchdogEn.Checked = true;
@@ -1034,7 +1035,7 @@ namespace XRV
                         this.numEdit_TimeoutVal.Value = (int.Parse(dataArray[2]));
                         break;
 
-                    case ("76"):
+                    case Commands.REQUEST_EXPOSURE_DATA:
                         // Exposure times are taken from the supply only while the exposure box is
                         // enabled.
                         if (Box_ExpoTime.Enabled)

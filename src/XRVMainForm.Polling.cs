@@ -7,6 +7,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Text;
 using System.Windows.Forms;
+using Commands = XRV.PowerSupply.Commands;
 
 #endregion USING DIRECTIVES
 
@@ -361,52 +362,52 @@ namespace XRV
                 switch (updateState)
                 {
                     case 0:
-                        bytCmd = outputMessage.BuildCommand("28");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_SCALING);
                         updateState++;
                         break;
                     case 1:
-                        bytCmd = outputMessage.BuildCommand("26");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_MODEL_NUMBER);
                         updateState++;
                         break;
                     case 2:
-                        bytCmd = outputMessage.BuildCommand("23");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_PART_REV);
                         updateState++;
                         break;
                     case 3:
-                        bytCmd = outputMessage.BuildCommand("43");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_FPGA_PART_NUM);
                         updateState++;
                         break;
 
                     case 4:
-                        bytCmd = outputMessage.BuildCommand("38");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_POWER_LIM);
                         updateState++;
                         break;
 
                     case 5:
-                        bytCmd = outputMessage.BuildCommand("27");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_USER_CONFIGS);
                         updateState++;
                         break;
 
                     case 6:
-                        bytCmd = outputMessage.BuildCommand("73");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQ_COMM_WATCHDOG_SETTING);
                         updateState++;
                         break;
                     case 7:
-                        bytCmd = outputMessage.BuildCommand("22");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_STATUS);
                         updateState++;
                         break;
                     case 8:
-                        bytCmd = outputMessage.BuildCommand("19");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_ADC_MONITORS);
                         updateState++;
                         break;
                     case 9:
-                        bytCmd = outputMessage.BuildCommand("68");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_FAULTS);
                         updateState++;
                         break;
                     // gUserConfigActive is set in fnAllButtonsClicks when the UserConfigs tab is
                     // selected.
                     case 10:
-                        bytCmd = outputMessage.BuildCommand("69");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_SYSTEM_VOLTAGES);
                         if (!gUserConfigActive)
                         {
                             updateState++;
@@ -417,11 +418,11 @@ namespace XRV
                         }
                         break;
                     case 11:
-                        bytCmd = outputMessage.BuildCommand("27");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_USER_CONFIGS);
                         updateState++;
                         break;
                     case 12:
-                        bytCmd = outputMessage.BuildCommand("38");
+                        bytCmd = outputMessage.BuildCommand(Commands.REQUEST_POWER_LIM);
                         updateState++;
                         break;
                     case 13:
@@ -434,7 +435,7 @@ namespace XRV
                     case 14:
                         if ((Box_ExpoTime.Enabled) && (!gSeasoningActive))
                         {
-                            bytCmd = outputMessage.BuildCommand("76");
+                            bytCmd = outputMessage.BuildCommand(Commands.REQUEST_EXPOSURE_DATA);
                         }
                         updateState = 7;
                         break;
@@ -624,7 +625,7 @@ namespace XRV
                         break;
                     case "btn_SimulateArc":
 
-                        UserInteruptCmd = "34";
+                        UserInteruptCmd = Commands.SIMULATE_ARC;
                         bytCmd = outputMessage.BuildCommand(UserInteruptCmd);
                         MessageQue.Enqueue(bytCmd);
 

@@ -7,6 +7,7 @@ using System.Globalization;
 using XRVStateMachine;
 using System.Net.Sockets;
 using NationalInstruments.UI;
+using Commands = XRV.PowerSupply.Commands;
 
 namespace XRV
 {
@@ -246,12 +247,12 @@ namespace XRV
 
         private void fnResetFaults_Click()
         {
-            UserInteruptCmd = "31";
+            UserInteruptCmd = Commands.RESET_FAULTS;
         }
 
         private void fnKVSetPoint_Click()
         {
-            UserInteruptCmd = "14";
+            UserInteruptCmd = Commands.REQUEST_KV_SETPOINT;
         }
 
         private void fnPowerLimit_Click()
@@ -274,12 +275,12 @@ namespace XRV
 
         private void fnFilParamters()
         {
-            UserInteruptCmd = "38";
+            UserInteruptCmd = Commands.REQUEST_POWER_LIM;
         }
 
         private void fnReqUserConfig()
         {
-            UserInteruptCmd = "27";
+            UserInteruptCmd = Commands.REQUEST_USER_CONFIGS;
         }
 
         private void fnDisableFaults()

@@ -10,7 +10,7 @@ namespace XRV
     class Buffer
     {
         private byte[] buffer = new byte[BUFFER_SIZE];
-        private const Int16 BUFFER_SIZE = 300;
+        private const Int16 BUFFER_SIZE = PowerSupply.ProtocolType.InBufferEthernetSize;
 
         private int start;
         private int end;

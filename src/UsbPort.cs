@@ -64,7 +64,7 @@ public class UsbPort
             {
                 usbin += usb.ReadReport();
                 length++;
-            } while (!usbin.EndsWith(Convert.ToString((char)3)) && length < 2);
+            } while (!usbin.EndsWith(Convert.ToString((char)XRV.PowerSupply.ProtocolType.EndChar)) && length < 2);
 
             length = 0;
 

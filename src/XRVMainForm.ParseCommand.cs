@@ -361,7 +361,7 @@ namespace XRV
                             }
                             else
                             {
-                                Input_PowerLimit.Range = new NationalInstruments.UI.Range(0, 3000);
+                                Input_PowerLimit.Range = new NationalInstruments.UI.Range(0, PowerSupply.Characteristics.Wattage);
                             }
                         }
                         else
@@ -400,7 +400,7 @@ namespace XRV
                             {
                                 // With neither letter present, the power limit range tops out at
                                 // 3000.
-                                unitWattage = 3000;
+                                unitWattage = PowerSupply.Characteristics.Wattage;
                             }
 
                             Input_PowerLimit.Range = new NationalInstruments.UI.Range(0, unitWattage);

@@ -101,7 +101,7 @@ namespace XRV
                     Array.Copy(buffer, start, buffer, 0, end - start);
                     end = end - start;
                     start = 0;
-                    Array.Clear(buffer, (int)end, buffer.Length - end);
+                    Array.Clear(buffer, end, buffer.Length - end);
                 }
             }
             catch (Exception e)

@@ -60,8 +60,8 @@ namespace XRV
                         }
                         OneShotProfileWrite.WriteByte(Convert.ToByte(','));
                     }
-                    OneShotProfileWrite.WriteByte(Convert.ToByte(Convert.ToChar('\r')));
-                    OneShotProfileWrite.WriteByte(Convert.ToByte(Convert.ToChar('\n')));
+                    OneShotProfileWrite.WriteByte(Convert.ToByte('\r'));
+                    OneShotProfileWrite.WriteByte(Convert.ToByte('\n'));
                     OneShotProfileWrite.Close();
                 }
             }

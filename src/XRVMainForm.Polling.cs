@@ -275,10 +275,10 @@ namespace XRV
             // All four tab references are captured before any are removed, because each Remove
             // shifts the indices of the tabs after it. This needs at least eight tabs in the
             // designer order.
-            filControlTab = (TabPage)tabcontrol1.TabPages[3];
-            seasoningTab = (TabPage)tabcontrol1.TabPages[5];
-            userConfigTab = (TabPage)tabcontrol1.TabPages[6];
-            factoryConfigTab = (TabPage)tabcontrol1.TabPages[7];
+            filControlTab = tabcontrol1.TabPages[3];
+            seasoningTab = tabcontrol1.TabPages[5];
+            userConfigTab = tabcontrol1.TabPages[6];
+            factoryConfigTab = tabcontrol1.TabPages[7];
 
             // The seasoning tab is captured but left visible; the other three stay hidden, and
             // their references are kept in fields.

@@ -1012,7 +1012,7 @@ namespace XRV
             string test = Input_KVOVPercent.Value.ToString();
             // Values above 110 are capped, so 125 becomes 110. Writing Value here raises this
             // event again with a value already in range.
-            if (double.Parse(test.ToString()) <= 110)
+            if (double.Parse(test) <= 110)
             {
                 Input_KVOVPercent.Value = double.Parse(test);
             }
@@ -1027,7 +1027,7 @@ namespace XRV
             // The "0" format rounds to a whole count, so 12.6 becomes 13, and the count is capped
             // at 100. No lower bound is applied.
             string test = Input_ArcCount.Value.ToString("0");
-            if (double.Parse(test.ToString()) <= 100)
+            if (double.Parse(test) <= 100)
             {
                 Input_ArcCount.Value = double.Parse(test);
             }

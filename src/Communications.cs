@@ -216,7 +216,7 @@ namespace XRV
                     if (m_socClient.Connected)
                     {
                         bytesToSend = LocateEndOfCommand(command);
-                        int bytecnt = m_socClient.Send(command, bytesToSend, SocketFlags.None);
+                        m_socClient.Send(command, bytesToSend, SocketFlags.None);
                     }
                 }
                 catch (SocketException ex)
@@ -260,11 +260,6 @@ namespace XRV
 
             byte[] recBuffer = new byte[ProtocolType.InBufferSize];
             char[] charBuffer = comsencoder.GetChars(recBuffer);
-            bool flag1;
-            string DataStripped = "";
-
-            String temp;
-            temp = "";
 
             if (HardwareUsed == "SERIAL")
             {
@@ -321,9 +316,7 @@ namespace XRV
                 flag = MessageIntegrity(charBuffer, checksumlocation) || checksumlocation == 0;
                 if (flag)
                 {
-                    DataStripped = "";
-                    DataStripped = StripCommand(charBuffer, HardwareUsed);
-                    return DataStripped;
+                    return StripCommand(charBuffer, HardwareUsed);
                 }
             }
 
@@ -369,11 +362,8 @@ namespace XRV
         // if a transmitted packet failed or not.
         public bool MessageIntegrity(char[] Data, int checksumlocation)
         {
-            String test;
             int index = 0;
             int CheckSum = 0;
-
-            test = "";
 
             // confirm checksum value
             if (Data[index++] != ProtocolType.StartChar)

@@ -1084,7 +1084,6 @@ namespace XRV
         private void settingCommunicationsDemoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string videofile = "C:/XRV_Demo_Video.exe";
-            ProcessStartInfo testString = new ProcessStartInfo("C:/Program Files/Windows Media Player/wmplayer.exe", videofile);
             Process.Start(videofile);
 
         }

@@ -91,7 +91,7 @@ namespace XRV.Tests
             while (queue.Count > 0)
             {
                 byte[] frame = (byte[])queue.Dequeue();
-                int end = Array.IndexOf(frame, (byte)3);
+                int end = Array.IndexOf(frame, PowerSupply.ProtocolType.EndChar);
                 sent.Add(Encoding.ASCII.GetString(frame, 1, end - 2));
             }
             return sent;
